@@ -37,11 +37,11 @@ namespace LTI {
 
         string ctfFilePath= assembly.Location;
 
-        // Only a backslash counts as a separator here. The cut is made at the last one, so the
-        // file name is dropped and the folders before it are kept.
-        int lastDelimiter= ctfFilePath.LastIndexOf(@"\");
+        // The cut is made at the last directory separator, so the file name is dropped and the
+        // folders before it are kept.
+        int lastDelimiter= ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar);
 
-        // Worked example: "C:\app\bin\LTI.dll" has length 18 and its last backslash at index 10.
+        // Worked example: "C:\app\bin\LTI.dll" has length 18 and its last separator at index 10.
         // Remove(10, 8) leaves "C:\app\bin", with no trailing separator.
         ctfFilePath= ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));
 

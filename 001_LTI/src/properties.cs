@@ -64,7 +64,7 @@ namespace LTI
  
                 string ctfFilePath= assembly.Location; 
  
-                int lastDelimiter= ctfFilePath.LastIndexOf(@"\") ;
+                int lastDelimiter= ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar) ;
  
                 ctfFilePath= ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));
  

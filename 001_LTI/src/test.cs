@@ -30,13 +30,13 @@ namespace LTI
 
         string ctfFilePath= assembly.Location;
 
-        // Only a backslash counts as a separator. If Location has none (for example, it is empty),
-        // lastDelimiter is -1 and the Remove call below throws ArgumentOutOfRangeException.
-        int lastDelimiter= ctfFilePath.LastIndexOf(@"\");
+        // If Location has no directory separator (for example, it is empty), lastDelimiter is -1
+        // and the Remove call below throws ArgumentOutOfRangeException.
+        int lastDelimiter= ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar);
 
-        // This cuts off the file name and its leading backslash, leaving just the folder. For
-        // example, "C:\app\bin\LTI.dll" (length 18, last backslash at 10) becomes Remove(10, 8),
-        // which gives "C:\app\bin" with no trailing backslash.
+        // This cuts off the file name and its leading separator, leaving just the folder. For
+        // example, "C:\app\bin\LTI.dll" (length 18, last separator at 10) becomes Remove(10, 8),
+        // which gives "C:\app\bin" with no trailing separator.
         ctfFilePath= ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));
 
         // The archive is found by the component name plus ".ctf". Renaming the component data

@@ -53,12 +53,12 @@ namespace LTI {
         // Location is the full path of the loaded assembly file, file name included. The next two
         // steps strip the file name so that only the containing directory is left.
         string path = thisAssembly.Location;
-        // Only a backslash counts as a separator here. The search finds the last one, which is the
-        // boundary between the directory and the file name.
-        int pathPos = path.LastIndexOf("\\");
-        // Remove drops everything from the last backslash onward. For C:\app\bin\LTI.dll,
+        // The search finds the last directory separator, which is the boundary between the
+        // directory and the file name.
+        int pathPos = path.LastIndexOf(Path.DirectorySeparatorChar);
+        // Remove drops everything from the last separator onward. For C:\app\bin\LTI.dll,
         // LastIndexOf returns 10 and the length is 18, so Remove(10, 8) leaves C:\app\bin with no
-        // trailing separator. A path without any backslash would give -1, which Remove rejects
+        // trailing separator. A path without any separator would give -1, which Remove rejects
         // with ArgumentOutOfRangeException, so the code relies on the location containing one.
         path = path.Remove(pathPos, path.Length - pathPos);
 

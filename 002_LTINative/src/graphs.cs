@@ -39,11 +39,11 @@ namespace LTINative
         // off to leave only the folder.
         string ctfFilePath= assembly.Location;
 
-        // Only a backslash is searched for, so the path is assumed to use Windows separators.
-        int lastDelimiter= ctfFilePath.LastIndexOf(@"\");
+        // The last directory separator of the platform marks where the file name starts.
+        int lastDelimiter= ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar);
 
-        // Removes everything from the last backslash to the end, leaving the folder with no
-        // trailing separator. Example: a Location of C:\x\bin\comp.dll has its last backslash at
+        // Removes everything from the last separator to the end, leaving the folder with no
+        // trailing separator. Example: a Location of C:\x\bin\comp.dll has its last separator at
         // index 8, length 19, so 11 characters go and C:\x\bin remains.
         ctfFilePath= ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));
 

@@ -31,7 +31,7 @@ namespace LTINative
 
         string ctfFilePath= assembly.Location;
 
-        int lastDelimiter= ctfFilePath.LastIndexOf(@"\");
+        int lastDelimiter= ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar);
 
         ctfFilePath= ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));
 

@@ -54,12 +54,12 @@ namespace LTINative
 	// leave the folder.
 	string ctfFilePath= assembly.Location;
 
-	// Assumes a Windows-style separator. If the path held no backslash, the index would be -1 and
-	// the Remove call below would throw ArgumentOutOfRangeException.
-	int lastDelimiter= ctfFilePath.LastIndexOf(@"\");
+	// If the path held no directory separator, the index would be -1 and the Remove call below
+	// would throw ArgumentOutOfRangeException.
+	int lastDelimiter= ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar);
 
 	// Drops the last separator and everything after it, keeping only the folder. For example,
-	// C:\bin\x.dll has length 12 and its last backslash at index 6, so Remove(6, 6) leaves C:\bin.
+	// C:\bin\x.dll has length 12 and its last separator at index 6, so Remove(6, 6) leaves C:\bin.
 	ctfFilePath= ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));
 
 	// Archive file name to look for among the embedded resources: the component name held in

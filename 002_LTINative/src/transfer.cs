@@ -50,13 +50,13 @@ namespace LTINative
         // constructor.
         string ctfFilePath= assembly.Location;
         
-        // Finds the last backslash, which separates the folder from the file name. For a location
-        // of dir\sub\lib.dll the index is 7. The location must contain a backslash: with none,
-        // LastIndexOf returns -1 and the Remove call below throws inside the type initializer.
-        int lastDelimiter= ctfFilePath.LastIndexOf(@"\");
+        // Finds the last directory separator, which separates the folder from the file name. For a
+        // location of dir\sub\lib.dll the index is 7. The location must contain a separator: with
+        // none, LastIndexOf returns -1 and the Remove call below throws inside the type initializer.
+        int lastDelimiter= ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar);
         
-        // Removes everything from that backslash to the end, so the count is Length minus the
-        // index. In the example, dir\sub\lib.dll has length 15 and a backslash at 7, so it loses 8
+        // Removes everything from that separator to the end, so the count is Length minus the
+        // index. In the example, dir\sub\lib.dll has length 15 and a separator at 7, so it loses 8
         // characters and becomes dir\sub, with no trailing separator.
         ctfFilePath= ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));
         

@@ -1,0 +1,31 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using MathWorks.MATLAB.NET.Arrays;
+
+// Rounds one matrix to 4 decimal places through both interfaces of the LTI component.
+class Program
+{
+  static void Main()
+  {
+    double[,] matrix = { { 1.23456, -1.99999 }, { 0.000049, 3.14159265 } };
+
+    using (var transfer = new LTI.transfer())
+    {
+      var rounded = (MWNumericArray)transfer.zaokrouhlit(new MWNumericArray(matrix));
+      Console.WriteLine("LTI:       " + Format(rounded.ToArray(MWArrayComponent.Real)));
+    }
+
+    using (var transfer = new LTINative.transfer())
+    {
+      Console.WriteLine("LTINative: " + Format((double[,])transfer.zaokrouhlit(matrix)));
+    }
+  }
+
+  static string Format(double[,] values)
+  {
+    return "[" + string.Join("; ", Enumerable.Range(0, values.GetLength(0)).Select(r =>
+      string.Join(" ", Enumerable.Range(0, values.GetLength(1)).Select(c =>
+        values[r, c].ToString(CultureInfo.InvariantCulture))))) + "]";
+  }
+}
