@@ -1,0 +1,6 @@
+function M = spoj_ss_disk_tf(A, B, C, D, vzork, delay, cislo)
+%SPOJ_SS_DISK_TF()   funkce po vzoru spoj_ss_tf
+%   vstupy podle potřeby ostatních funkcí, nic tu není vstupem na první pohled :)
+if nargin < 6, delay = []; end
+if nargin < 7, cislo = []; end
+M = LTI.vyber_tf(LTI.zpozdeni(c2d(LTI.model_ss(A, B, C, D), vzork, 'zoh'), delay), cislo);
