@@ -1,9 +1,11 @@
 using System;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using MathWorks.MATLAB.NET.Arrays;
 
-// Rounds one matrix to 4 decimal places through both interfaces of the LTI component.
+// Rounds one matrix to 4 decimal places through both interfaces of the LTI component, then draws
+// the Bode chart of 1/(s^2 + 3s + 2).
 class Program
 {
   static void Main()
@@ -19,6 +21,13 @@ class Program
     using (var transfer = new LTINative.transfer())
     {
       Console.WriteLine("LTINative: " + Format((double[,])transfer.zaokrouhlit(matrix)));
+    }
+
+    using (var graphs = new LTI.graphs())
+    {
+      string folder = Path.GetTempPath();
+      graphs.graf_bode_tf("lti_bode.png", folder, new MWNumericArray(new double[] { 1 }), new MWNumericArray(new double[] { 1, 3, 2 }));
+      Console.WriteLine("Bode chart: " + Path.Combine(folder, "lti_bode.png"));
     }
   }
 
