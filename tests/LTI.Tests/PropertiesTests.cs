@@ -61,6 +61,8 @@ namespace LTI.Tests
     {
       Assert.Equal(2, Scalar(lti.rad_tf(Row(1), Row(1, 3, 2))));
       Assert.Equal(2, Scalar(lti.rad_tf(Row(1, 1), Row(1, 3, 2))));
+      // Two outputs over one denominator.
+      Assert.Equal(2, Scalar(lti.rad_tf(new double[,] { { 1, 1 }, { 0, 2 } }, Row(1, 3, 2))));
     }
 
     [Fact]
@@ -100,6 +102,9 @@ namespace LTI.Tests
     {
       var gain = Real(lti.zesileni_ss(A, new double[,] { { 0, 0 }, { 1, 2 } }, new double[,] { { 1, 0 }, { 0, 1 } }, new double[2, 2]));
       Assert.Equal(new double[,] { { 0.5, 1 }, { 0, 0 } }, gain);
+      // 1/(s(s+1)) holds an integrator.
+      Assert.Equal(new double[,] { { double.PositiveInfinity } },
+                   Real(lti.zesileni_ss(new double[,] { { 0, 1 }, { 0, -1 } }, B, C, 0)));
     }
 
     [Fact]
