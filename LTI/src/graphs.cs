@@ -7,10 +7,12 @@ namespace LTI {
   using MathWorks.MATLAB.NET.ComponentData;
 
   /// <summary>
-  /// The graphs class provides a CLS compliant, Object (native) interface to the MATLAB
+  /// The graphs class provides a CLS compliant, MWArray interface to the MATLAB
   /// functions contained in the files:
   /// <newpara></newpara>
-  /// graph.m
+  /// graf_bode_ss.m, graf_bode_tf.m, graf_impulse_ss.m, graf_impulse_tf.m,
+  /// graf_nyquist_ss.m, graf_nyquist_tf.m, graf_pzmap_ss.m, graf_pzmap_tf.m,
+  /// graf_step_ss.m, graf_step_tf.m
   /// </summary>
   /// <remarks>
   /// @Version: 0.0.0.0

@@ -104,7 +104,6 @@ namespace LTINative
     /// <summary internal= "true">
     /// Internal dispose function
     /// </summary>
-    [MTAThread]
     protected virtual void Dispose(bool disposing)
     {
       if (!disposed)
